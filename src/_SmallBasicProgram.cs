@@ -16,7 +16,7 @@ internal sealed class _SmallBasicProgram
 
 	private static Primitive @in;
 
-	internal static void _Main()
+	internal static void Main()
 	{
 		SmallBasicApplication.BeginProgram();
 		path = "C:\\Users\\someuser\\Desktop\\Project\\ArTag\\ee.txt";
@@ -41,7 +41,7 @@ internal sealed class _SmallBasicProgram
 				{
 					GraphicsWindow.BrushColor = "#FFFFFF";
 				}
-				GraphicsWindow.FillRectangle(i, j, 1, 1);
+				GraphicsWindow.FillRectangle(j, i, 1, 1);
 				j += 1;
 			}
 			i += 1;
