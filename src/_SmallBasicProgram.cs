@@ -1,4 +1,3 @@
-using System.CodeDom.Compiler;
 using Microsoft.SmallBasic.Library;
 using Microsoft.SmallBasic.Library.Internal;
 
